@@ -27,8 +27,7 @@ namespace NodaTime.TimeZones
             {
                 if (ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager manager = new ResourceManager("NodaTime.TimeZones.Tzdb", typeof(Tzdb).Assembly);
-                    resourceMan = manager;
+                    resourceMan = new ResourceManager("NodaTime.TimeZones.Tzdb", typeof(Tzdb).Assembly);
                 }
                 return resourceMan;
             }
